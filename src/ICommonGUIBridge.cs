@@ -1,0 +1,6 @@
+namespace Bralerio.AppServices.IBridge.VMGold
+{
+    public interface ICommonGUIBridge
+    {
+    }
+}

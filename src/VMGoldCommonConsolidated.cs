@@ -1,0 +1,6 @@
+namespace Bralerio.Shared.VMGold
+{
+    public enum VMGoldCommonConsolidated
+    {
+    }
+}
