@@ -12,7 +12,7 @@ namespace Bralerio.AppServices.Tests
         [Fact]
         public void GetCommonLibBridgeGivesANewBridgeEachCall()
         {
-            var commonLibBridge = Assert.IsType<CommonLibMediatorBridge>(factory.GetCommonLibBridge());
+            CommonLibMediatorBridge commonLibBridge = Assert.IsType<CommonLibMediatorBridge>(factory.GetCommonLibBridge());
             Assert.NotSame(commonLibBridge, factory.GetCommonLibBridge());
         }
 
